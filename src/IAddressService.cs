@@ -1,0 +1,17 @@
+using System.Collections.Specialized;
+
+namespace evnoTo
+{
+    /// <summary>
+    /// Hosts call LoadSettings before ValidateAddress.
+    /// </summary>
+    public interface IAddressService
+    {
+        void LoadSettings(System.Collections.Specialized.NameValueCollection ControlSettings, System.Collections.Specialized.NameValueCollection ServiceSettings);
+
+        /// <summary>
+        /// Returns codes and matching addresses in an AddressServiceResponse.
+        /// </summary>
+        AddressServiceResponse ValidateAddress(Address Address);
+    }
+}
