@@ -7,7 +7,7 @@ namespace evnoTo
     /// </summary>
     public interface IAddressService
     {
-        void LoadSettings(System.Collections.Specialized.NameValueCollection ControlSettings, System.Collections.Specialized.NameValueCollection ServiceSettings);
+        void LoadSettings(NameValueCollection ControlSettings, NameValueCollection ServiceSettings);
 
         /// <summary>
         /// Returns codes and matching addresses in an AddressServiceResponse.
